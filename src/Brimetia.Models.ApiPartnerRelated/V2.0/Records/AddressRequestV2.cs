@@ -1,0 +1,11 @@
+namespace Brimetia.Models.ApiPartnerRelated.V2._0.Records;
+
+public class AddressRequestV2
+{
+    public Guid? AddressId { get; set; }
+    public string AddressLine1 { get; set; } = string.Empty;
+    public string? AddressLine2 { get; set; }
+    public string PostalCode { get; set; } = string.Empty;
+    public string StateId { get; set; } = string.Empty;
+    public string City { get; set; } = string.Empty;
+}

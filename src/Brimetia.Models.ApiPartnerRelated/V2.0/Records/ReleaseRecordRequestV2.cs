@@ -1,0 +1,15 @@
+namespace Brimetia.Models.ApiPartnerRelated.V2._0.Records;
+
+public class ReleaseRecordRequestV2
+{
+    public int TenantId { get; set; }
+    public string? OriginRecordId { get; set; } = null;
+    public string? SourceId { get; set; } = null;
+    public string? RecordOwnerName { get; set; } = null;
+    public ReleaseToRequestV2? ReleaseTo { get; set; } = null;
+    public bool IsUrgent { get; set; }
+    public string? ShippingCarrierCode { get; set; } = null;
+    public int? TemplateNumber { get; set; }
+    public string? ShippingClassOfServiceCode { get; set; }
+    public string? ModifyingSystem { get; set; } = null;
+}

@@ -1,0 +1,7 @@
+namespace Brimetia.Models.Investigations;
+
+public class RecordAndScanToAssociate
+{
+    public Guid ScanId { get; set; }
+    public Guid RecordId { get; set; }
+}

@@ -1,0 +1,7 @@
+namespace Brimetia.Models.Shared
+{
+    public class HealthCheckResponse
+    {
+        public DateTimeOffset CurrentDate { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+namespace Brimetia.Models.Shipping.FedEx
+{
+    public class RequestedAppointmentDetail
+    {
+        public string Date { get; set; } = CurrentDate.ToString("yyyy-MM-dd");
+        public List<Windows>? Window { get; set; } = null;
+
+        public static DateTimeOffset CurrentDate { get; set; } = DateTimeOffset.UtcNow;
+    }
+}

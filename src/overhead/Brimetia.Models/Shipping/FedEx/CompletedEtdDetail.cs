@@ -1,0 +1,23 @@
+namespace Brimetia.Models.Shipping.FedEx
+{
+    using System.Collections.Generic;
+
+    public class CompletedEtdDetail
+    {
+        public string? FolderId { get; set; }
+
+        public string? Type { get; set; }
+
+        public List<UploadDocumentReferenceDetail> UploadDocumentReferenceDetails { get; set; }
+
+    }
+
+    public class UploadDocumentReferenceDetail
+    {
+        public string? DocumentReference { get; set; }
+
+        public string? LineNumber { get; set; }
+
+        public string? Url { get; set; }
+    }
+}

@@ -1,0 +1,19 @@
+namespace Brimetia.Models.Tenants;
+
+public class TenantShippingCarrierForUpdateRequest
+{
+    /// <summary>
+    ///     The tenant id to which this request refers to.
+    /// </summary>
+    public int TenantId { get; set; }
+
+    /// <summary>
+    ///     The shipping carrier id.
+    /// </summary>
+    public Guid ShippingCarrierId { get; set; }
+
+    /// <summary>
+    ///     Determines whether the shipping carrier is active or not.
+    /// </summary>
+    public bool IsActive { get; set; } = false;
+}

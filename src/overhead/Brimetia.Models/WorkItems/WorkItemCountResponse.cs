@@ -1,0 +1,6 @@
+namespace Brimetia.Models.WorkItems;
+
+public class WorkItemCountResponse
+{
+    public Dictionary<int, int> WorkItemCount { get; set; }
+}
