@@ -7,5 +7,7 @@ namespace Brimetia.Models.Shipping.FedEx
         public string? DocumentReference { get; set; }
         public string? Description { get; set; }
         public string? DocumentId { get; set; }
+        public string? LineNumber { get; set; }
+        public string? Url { get; set; }
     }
 }

@@ -11,13 +11,4 @@ namespace Brimetia.Models.Shipping.FedEx
         public List<UploadDocumentReferenceDetail> UploadDocumentReferenceDetails { get; set; }
 
     }
-
-    public class UploadDocumentReferenceDetail
-    {
-        public string? DocumentReference { get; set; }
-
-        public string? LineNumber { get; set; }
-
-        public string? Url { get; set; }
-    }
 }

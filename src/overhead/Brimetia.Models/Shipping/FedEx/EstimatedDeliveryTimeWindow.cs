@@ -8,9 +8,4 @@ namespace Brimetia.Models.Shipping.FedEx
 
         public string Type { get; set; } = null!;
     }
-
-    public class Window
-    {
-        public string? Ends { get; set; } = null!;
-    }
 }

@@ -1,0 +1,8 @@
+namespace Brimetia.Models.Azure.ServiceBus.PortalEvents;
+
+public enum CreateTenantOwnerRequestStatus
+{
+    Pending,
+    Completed,
+    Failed
+}
