@@ -46,6 +46,18 @@ public class FedExTests
     }
 
     [Fact]
+    public void DefaultDatesAreReadWhenUsedNotWhenTheTypeLoads()
+    {
+        _ = (new RequestedAppointmentDetail(), new DateAndTime(), new TransactionShipment());
+        Thread.Sleep(20);
+        var before = DateTimeOffset.UtcNow;
+
+        Assert.True(RequestedAppointmentDetail.CurrentDate >= before);
+        Assert.True(DateAndTime.CurrentDate >= before);
+        Assert.True(TransactionShipment.CurrentDate >= before);
+    }
+
+    [Fact]
     public void ShipmentReplyCarriesUploadedDocumentReferences()
     {
         const string reply = """

@@ -25,6 +25,7 @@ namespace Brimetia.Models.Shipping.FedEx
         public string? MasterTrackingNumber { get; set; }
         public string? ShipDateStamp { get; set; } = CurrentDate.ToString("yyyy-MM-dd");
         
-        public static DateTimeOffset CurrentDate { get; set; } = DateTimeOffset.UtcNow;
+        public static DateTimeOffset CurrentDate { get => _currentDate ?? DateTimeOffset.UtcNow; set => _currentDate = value; }
+        private static DateTimeOffset? _currentDate = null;
     }
 }

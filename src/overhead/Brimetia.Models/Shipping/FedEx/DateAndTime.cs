@@ -9,6 +9,7 @@ namespace Brimetia.Models.Shipping.FedEx
         public string Type { get; set; } = null!;
 
 
-        public static DateTimeOffset CurrentDate { get; set; } = DateTimeOffset.UtcNow;
+        public static DateTimeOffset CurrentDate { get => _currentDate ?? DateTimeOffset.UtcNow; set => _currentDate = value; }
+        private static DateTimeOffset? _currentDate = null;
     }
 }
