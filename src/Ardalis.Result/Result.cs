@@ -206,7 +206,7 @@ public class Result<T> : IResult
     /// <param name="totalRecords"></param>
     /// <returns></returns>
     public PagedResult<T> ToPagedResult(int totalRecords) => new PagedResult<T>(totalRecords, Value!) 
-        { Status = this.Status };
+        { Status = this.Status, ErrorMessage = this.ErrorMessage };
 
     // Unauthorized is not a result code nor has an HTTP code that is mapped.
     // https://en.wikipedia.org/wiki/List_of_HTTP_status_codes

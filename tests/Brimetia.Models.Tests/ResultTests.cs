@@ -31,6 +31,7 @@ public class ResultTests
 
         var paged = Result<List<int>>.ValidationError("Page size is too large.").ToPagedResult(0);
         Assert.Equal(ResultStatus.ValidationError, paged.Status);
+        Assert.Equal("Page size is too large.", paged.ErrorMessage);
         Assert.Null(paged.Value);
     }
 

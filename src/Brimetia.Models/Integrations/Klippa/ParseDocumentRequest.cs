@@ -12,7 +12,7 @@ public class ParseDocumentRequest
     public string PdfTextExtraction => "full";
 
     [JsonPropertyName("hash_duplicate_group_id")]
-    public string Hash => Convert.ToHexString(MD5.Create().ComputeHash(Document));
+    public string Hash => Convert.ToHexString(MD5.HashData(Document));
 
     public byte[] Document
     {
